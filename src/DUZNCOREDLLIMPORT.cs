@@ -1,0 +1,10 @@
+using System.Runtime.InteropServices;
+
+internal class DUZNCOREDLLIMPORT
+{
+	/// <summary>
+	/// Struct goes by ref, so the native side can read and write the caller's copy.
+	/// </summary>
+	[System.Runtime.InteropServices.DllImport("dznscore.dll")]
+	public static extern int dunzipS(ref CDUnZipSNET.UNZIPCMDSTRUCT ucs);
+}
