@@ -1,0 +1,7 @@
+class CDUnZipSNET
+{
+	public struct UNZIPCMDSTRUCT
+	{
+		public string zipFile, destination;
+	}
+}

@@ -1,0 +1,7 @@
+class CDZipSNET
+{
+	public struct ZIPCMDSTRUCT
+	{
+		public string zipFile, items;
+	}
+}
