@@ -5,6 +5,6 @@ internal class DUZNCOREDLLIMPORT
 	/// <summary>
 	/// Struct goes by ref, so the native side can read and write the caller's copy.
 	/// </summary>
-	[System.Runtime.InteropServices.DllImport("dznscore.dll")]
+	[DllImport("dznscore.dll")]
 	public static extern int dunzipS(ref CDUnZipSNET.UNZIPCMDSTRUCT ucs);
 }
